@@ -1,9 +1,7 @@
-using Meldetra.LbProcessGovernor;
 using Bunifu.UI.WinForms;
 using LibreHardwareMonitor.Hardware;
 using Microsoft.Win32.TaskScheduler;
 using Nemesis_UIv2.Properties;
-using NemesisFP;
 using System.Drawing;
 using System.IO.Ports;
 using System.Management.Instrumentation;

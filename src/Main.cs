@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Windows.Forms.DataVisualization.Charting;
 using LibreHardwareMonitor.Hardware;
 using Microsoft.Win32.TaskScheduler;
+using Task = System.Threading.Tasks.Task;
 
 namespace Nemesis_UIv2
 {
@@ -89,7 +90,7 @@ namespace Nemesis_UIv2
 
                 metroProgressBar1.Value = 0;
                 // If delaytime is 30, the bar runs from 0 to 11.
-                metroProgressBar1.Maximum_Value = (delaytime / 3) + 1;
+                metroProgressBar1.MaximumValue = (delaytime / 3) + 1;
             }
             else
             {

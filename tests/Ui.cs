@@ -1,0 +1,64 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Nemesis_UIv2.Tests
+{
+    /// <summary>Opens the program's window the way Program.Main does and pumps its messages.</summary>
+    static class Ui
+    {
+        public static readonly string Dir = Path.GetDirectoryName(typeof(Ui).Assembly.Location);
+
+        static Ui()
+        {
+            Directory.SetCurrentDirectory(Dir);
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_DIR", Path.Combine(Dir, "tasks"));
+            Environment.SetEnvironmentVariable("SHUTDOWN_LOG", Path.Combine(Dir, "shutdown.log"));
+        }
+
+        /// <summary>Resets the saved preferences and profile, then opens a new window.</summary>
+        public static MAIN Open(bool resetSettings = true)
+        {
+            if (resetSettings)
+            {
+                Properties.Settings.Default.Reset();
+            }
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var form = new MAIN();
+            form.Show();
+            Pump(100);
+            return form;
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            var clock = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            while (clock.ElapsedMilliseconds < milliseconds);
+        }
+
+        public static bool WaitFor(Func<bool> condition, int milliseconds)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (clock.ElapsedMilliseconds > milliseconds)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+    }
+}
