@@ -3,9 +3,11 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LibreHardwareMonitor.Hardware;
 using OpenLibSys;
 
 namespace Nemesis_UIv2
@@ -34,10 +36,28 @@ namespace Nemesis_UIv2
         private bool diagnosticmode;
         private int counter_step;
         private int delaytime;
-        private int CCXquantity;
+        internal int CCXquantity;
+        private bool allCoreMode;
         private double ReferenceVoltage_Set;
         private double TargetVoltage_Set;
         private readonly double[] CCXFrequencyArray = new double[8];
+
+        // The CPU as the sensor library sees it, and its latest readings (written by the
+        // monitoring timer, read by the display and the tuning pass).
+        private readonly Computer computer = new Computer { IsCpuEnabled = true, IsMotherboardEnabled = true, IsMemoryEnabled = true };
+        private readonly System.Timers.Timer monitor = new System.Timers.Timer();
+        private readonly object sensorLock = new object();
+        private IHardware cpu;
+        private ISensor[] coreClockSensors, corePowerSensors, ccdTemperatureSensors;
+        private ISensor loadSensor, packageSensor, svi2Sensor, vidSensor, currentSensor, temperatureSensor;
+        private int coresPerCcx;
+        private double[] coreClocks, corePowers, ccdTemperatures;
+        private double cpuLoad, svi2Voltage, vidVoltage, packagePower, cpuCurrent, edcPeak, cpuTemperature;
+
+        // Per-core slot controls (8 CCX x 4 cores) and each core's slot.
+        private Label[] coreNumberLabels, corePowerLabels;
+        private Control[] coreClockBoxes;
+        private int[] coreSlot;
 
         // The stress test and benchmark processes this program started.
         private Process primeProcess;
@@ -90,7 +110,193 @@ namespace Nemesis_UIv2
 
             // The warning page is shown until the program has been closed once.
             Pages.SelectedIndex = FirstStartAPP ? 1 : 0;
+
+            DetectCpu();
+            CheckMode();
+            CoreRemap();
+            if (applyprofile)
+            {
+                UintConvert("0");
+                SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
+                SetVID(ReferenceVoltage_Set);
+                CoreRemap();
+                CCXTool();
+                listBox1.Items.Add("Profile applied: " + string.Join(", ", CCXFrequencyArray.Take(CCXquantity).Select((f, i) => "CCX" + (i + 1) + " " + f + " MHz")) + ", " + ReferenceVoltage_Set + " mV");
+            }
+
+            monitor.Interval = int.Parse(PollingPeriod_combobox.Text);
+            monitor.Elapsed += (s, e) => ReadSensors();
+            monitor.Start();
+            FormClosed += (s, e) => monitor.Stop();
         }
+
+        #region CPU and sensors
+
+        private T[] Slots<T>(string format, int count) where T : Control
+        {
+            return Enumerable.Range(0, count).Select(i => (T)Controls.Find(string.Format(format, i + 1, i / 4 + 1, i % 4 + 1), true)[0]).ToArray();
+        }
+
+        private ISensor Sensor(SensorType type, string name)
+        {
+            return cpu.Sensors.FirstOrDefault(s => s.SensorType == type && s.Name == name);
+        }
+
+        private ISensor[] Sensors(SensorType type, string format)
+        {
+            return Enumerable.Range(1, max_core_count).Select(i => Sensor(type, string.Format(format, i))).TakeWhile(s => s != null).ToArray();
+        }
+
+        /// <summary>
+        /// Finds the CPU in the sensor library: its name, its cores (the per-core clocks), its CCDs
+        /// (the per-CCD temperatures) and so its CCXs, two per CCD.
+        /// </summary>
+        private void DetectCpu()
+        {
+            computer.Open();
+            cpu = computer.Hardware.First(h => h.HardwareType == HardwareType.Cpu);
+            cpu.Update();
+            CPU_name_textbox.Text = cpu.Name;
+
+            coreClockSensors = Sensors(SensorType.Clock, "Core #{0}");
+            corePowerSensors = Sensors(SensorType.Power, "Core #{0} (SMU)");
+            ccdTemperatureSensors = Sensors(SensorType.Temperature, "CCD{0} (Tdie)");
+            loadSensor = Sensor(SensorType.Load, "CPU Total");
+            packageSensor = Sensor(SensorType.Power, "Package");
+            svi2Sensor = Sensor(SensorType.Voltage, "Core (SVI2 TFN)");
+            vidSensor = Sensor(SensorType.Voltage, "Core #1 VID");
+            currentSensor = Sensor(SensorType.Current, "Core (SVI2 TFN)");
+            temperatureSensor = Sensor(SensorType.Temperature, "Core (Tctl/Tdie)");
+
+            CCXquantity = Math.Min(2 * ccdTemperatureSensors.Length, 8);
+            coresPerCcx = coreClockSensors.Length / CCXquantity;
+            coreClocks = new double[coreClockSensors.Length];
+            corePowers = new double[coreClockSensors.Length];
+            ccdTemperatures = new double[ccdTemperatureSensors.Length];
+
+            coreNumberLabels = Slots<Label>("cl{0}", max_core_count);
+            corePowerLabels = Slots<Label>("m{0}", max_core_count);
+            coreClockBoxes = Slots<Control>("CCX{1}_Core{2}_textbox", max_core_count);
+        }
+
+        /// <summary>Maps each core to its CCX's slot and writes the core numbers into the slots.</summary>
+        private void CoreRemap()
+        {
+            coreSlot = new int[coreClocks.Length];
+            foreach (Label label in coreNumberLabels)
+            {
+                label.Text = "-";
+            }
+            for (int core = 0; core < coreSlot.Length; core++)
+            {
+                coreSlot[core] = core / coresPerCcx * 4 + core % coresPerCcx;
+                coreNumberLabels[coreSlot[core]].Text = (core + 1).ToString();
+            }
+        }
+
+        /// <summary>
+        /// Sends each CCX's frequency to its cores, or one frequency to all cores in the "ALL CORE"
+        /// mode.
+        /// </summary>
+        private void CCXTool()
+        {
+            if (allCoreMode)
+            {
+                SMU_Wr(SMU_c.SMC_MSG_SetOverclockFrequencyAllCores_ZEN2, (uint)CCXFrequencyArray[0]);
+                return;
+            }
+            for (int core = 0; core < coreClocks.Length; core++)
+            {
+                int ccx = core / coresPerCcx;
+                uint mask = (uint)((((ccx / 2) << 4 | ccx % 2) << 4 | core % coresPerCcx) << 20);
+                SMU_Wr(SMU_c.SMC_MSG_SetOverclockFrequencyPerCore_ZEN2, mask | (uint)CCXFrequencyArray[ccx]);
+            }
+        }
+
+        private void CheckMode()
+        {
+            allCoreMode = oc_mode_combobox.Text == "ALL CORE";
+        }
+
+        /// <summary>Runs on the monitoring timer: reads the sensors, then shows them on the UI thread.</summary>
+        private void ReadSensors()
+        {
+            if (!Monitor.TryEnter(sensorLock))
+            {
+                return;
+            }
+            try
+            {
+                cpu.Update();
+                for (int core = 0; core < coreClocks.Length; core++)
+                {
+                    coreClocks[core] = coreClockSensors[core].Value ?? 0;
+                    corePowers[core] = corePowerSensors[core].Value ?? 0;
+                }
+                for (int ccd = 0; ccd < ccdTemperatures.Length; ccd++)
+                {
+                    ccdTemperatures[ccd] = ccdTemperatureSensors[ccd].Value ?? 0;
+                }
+                cpuLoad = loadSensor.Value ?? 0;
+                svi2Voltage = svi2Sensor.Value ?? 0;
+                vidVoltage = vidSensor.Value ?? 0;
+                packagePower = packageSensor.Value ?? 0;
+                cpuCurrent = currentSensor.Value ?? 0;
+                edcPeak = Math.Max(edcPeak, cpuCurrent);
+                cpuTemperature = temperatureSensor.Value ?? 0;
+            }
+            finally
+            {
+                Monitor.Exit(sensorLock);
+            }
+            try
+            {
+                BeginInvoke((Action)ShowSensors);
+            }
+            catch (InvalidOperationException)
+            {
+                // The window is closing.
+            }
+        }
+
+        private double CcxClock(int ccx)
+        {
+            return coreClocks.Skip(ccx * coresPerCcx).Take(coresPerCcx).Average();
+        }
+
+        private double CcxPower(int ccx)
+        {
+            return corePowers.Skip(ccx * coresPerCcx).Take(coresPerCcx).Sum();
+        }
+
+        private void ShowSensors()
+        {
+            for (int core = 0; core < coreClocks.Length; core++)
+            {
+                coreClockBoxes[coreSlot[core]].Text = coreClocks[core].ToString("0");
+                corePowerLabels[coreSlot[core]].Text = corePowers[core].ToString("0.0");
+            }
+            for (int ccd = 0; ccd < ccdTemperatures.Length; ccd++)
+            {
+                foreach (Control label in Controls.Find("CCD" + (ccd + 1) + "temp1", true).Concat(Controls.Find("CCD" + (ccd + 1) + "temp2", true)))
+                {
+                    label.Text = ccdTemperatures[ccd].ToString("0");
+                }
+            }
+            for (int ccx = 0; ccx < CCXquantity; ccx++)
+            {
+                Controls.Find("eeccx" + (ccx + 1) + "t", true)[0].Text = (CcxClock(ccx) / CcxPower(ccx)).ToString("0");
+            }
+            eecput.Text = (coreClocks.Average() / packagePower).ToString("0");
+            cpu_usage_textbox.Text = cpuLoad.ToString("0");
+            SVI2_textbox.Text = svi2Voltage.ToString("0.000");
+            Current_Voltage_textbox.Text = vidVoltage.ToString("0.000");
+            Current_PPT_textbox.Text = packagePower.ToString("0.0");
+            Current_TDC_textbox.Text = cpuCurrent.ToString("0.0");
+            Current_EDC_textbox.Text = edcPeak.ToString("0.0");
+        }
+
+        #endregion
 
         #region Menu
 
@@ -221,11 +427,6 @@ namespace Nemesis_UIv2
             throw new NotImplementedException();
         }
 
-        private void CheckMode()
-        {
-            throw new NotImplementedException();
-        }
-
         private void SafetySystemParameters()
         {
             throw new NotImplementedException();
@@ -242,16 +443,6 @@ namespace Nemesis_UIv2
         }
 
         private void DIAGNOSTIC_BTN_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CoreRemap()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CCXTool()
         {
             throw new NotImplementedException();
         }

@@ -21,13 +21,16 @@ namespace Nemesis_UIv2.Tests
             Environment.SetEnvironmentVariable("SHUTDOWN_LOG", Path.Combine(Dir, "shutdown.log"));
         }
 
-        /// <summary>Resets the saved preferences and profile, then opens a new window.</summary>
+        /// <summary>
+        /// Resets the saved preferences and profile and the simulated CPU, then opens a new window.
+        /// </summary>
         public static MAIN Open(bool resetSettings = true)
         {
             if (resetSettings)
             {
                 Properties.Settings.Default.Reset();
             }
+            Simulated.SimulatedCpu.Reset();
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var form = new MAIN();
             form.Show();

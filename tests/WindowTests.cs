@@ -105,6 +105,7 @@ namespace Nemesis_UIv2.Tests
             File.Delete(log);
             using (MAIN form = Ui.Open())
             {
+                form.bunifuFlatButton1.PerformClick();
                 form.RESTART_BTN.PerformClick();
                 Assert.True(Ui.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("/r /t 0"), 10000));
                 form.Close();
