@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -59,8 +60,19 @@ namespace Nemesis_UIv2
         private Control[] coreClockBoxes;
         private int[] coreSlot;
 
+        // The preferences card as SafetySystemParameters read it, and the pass's trap flags.
+        private int deltaFrequency, referenceFrequency, maxFrequency;
+        private double maxTemperature, maxPPT, maxEDC, maxTDC;
+        private bool smartOffset, benchmarkOn;
+        private readonly bool[] CCXTrap = new bool[8];
+        // Each CCX's clock in the stock benchmark (the DEFAULT row).
+        private readonly double[] defaultClocks = new double[8];
+
+        // The folder of CTR.exe, where the stress test and the benchmark are.
+        private static readonly string ProgramFolder = Path.GetDirectoryName(typeof(MAIN).Assembly.Location);
+
         // The stress test and benchmark processes this program started.
-        private Process primeProcess;
+        internal Process primeProcess;
         private Process benchProcess;
 
         public MAIN()
@@ -350,7 +362,7 @@ namespace Nemesis_UIv2
                 {
                     graphics.CopyFromScreen(Location, Point.Empty, Size);
                 }
-                bitmap.Save(Path.Combine(Path.GetDirectoryName(typeof(MAIN).Assembly.Location), name), ImageFormat.Png);
+                bitmap.Save(Path.Combine(ProgramFolder, name), ImageFormat.Png);
             }
             listBox1.Items.Add("Screenshot saved: " + name);
             UpdateListBox(true);
@@ -417,34 +429,309 @@ namespace Nemesis_UIv2
             }
         }
 
+        /// <summary>Disables what must not change during a pass; STOP is enabled only during one.</summary>
         private void LockUI()
         {
-            throw new NotImplementedException();
+            START_BTN.Enabled = false;
+            DIAGNOSTIC_BTN.Enabled = false;
+            SAVE_OC_BTN.Enabled = false;
+            RESET_BTN.Enabled = false;
+            bunifuCards16.Enabled = false;
+            STOP_BTN.Enabled = true;
         }
 
+        /// <summary>Undoes LockUI; callable from any thread.</summary>
         private void UnlockUI()
         {
-            throw new NotImplementedException();
+            Post(() =>
+            {
+                START_BTN.Enabled = true;
+                DIAGNOSTIC_BTN.Enabled = true;
+                RESET_BTN.Enabled = applyprofile;
+                bunifuCards16.Enabled = true;
+                STOP_BTN.Enabled = false;
+            });
         }
 
+        /// <summary>Runs an action on the UI thread, at once when already there.</summary>
+        private void Post(Action action)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(action);
+            }
+            else
+            {
+                action();
+            }
+        }
+
+        private void Log(string text)
+        {
+            Post(() =>
+            {
+                listBox1.Items.Add(text);
+                UpdateListBox(true);
+            });
+        }
+
+        /// <summary>Reads the preferences card into the pass's parameters.</summary>
         private void SafetySystemParameters()
         {
-            throw new NotImplementedException();
+            delaytime = int.Parse(cycle_combobox.Text);
+            deltaFrequency = int.Parse(delta_combobox.Text);
+            referenceFrequency = int.Parse(Reference_Frequency_textbox.Text);
+            maxFrequency = int.Parse(max_frequency_txtbox.Text);
+            ReferenceVoltage_Set = double.Parse(Reference_Voltage_textbox.Text);
+            maxTemperature = double.Parse(Max_Temperature_textbox.Text);
+            maxPPT = double.Parse(Max_PPT_textbox.Text);
+            maxEDC = double.Parse(Max_EDC_textbox.Text);
+            maxTDC = double.Parse(Max_TDC_textbox.Text);
+            monitor.Interval = int.Parse(PollingPeriod_combobox.Text);
+            smartOffset = SS_bunifuToggleSwitch.Checked;
+            benchmarkOn = CinebenchToggleSwitch.Checked;
         }
 
+        /// <summary>Frees the existing CCXs for tuning and traps the slots that have no CCX.</summary>
         private void BoolTrapInit()
         {
-            throw new NotImplementedException();
+            for (int i = 0; i < CCXTrap.Length; i++)
+            {
+                CCXTrap[i] = i >= CCXquantity;
+            }
         }
 
+        private string Frequencies()
+        {
+            return string.Join(", ", CCXFrequencyArray.Take(CCXquantity).Select((f, i) => "CCX" + (i + 1) + " " + f + " MHz"));
+        }
+
+        /// <summary>
+        /// The tuning pass, on a pool thread: starts the stress test, then per cycle applies the
+        /// frequencies, stresses, reads the failing workers and moves each CCX.
+        /// </summary>
         private void OC_Engine()
         {
-            throw new NotImplementedException();
+            double[] before = (double[])CCXFrequencyArray.Clone();
+            try
+            {
+                for (int i = 0; i < CCXFrequencyArray.Length; i++)
+                {
+                    double stock = Math.Floor(defaultClocks[i] / 25) * 25;
+                    CCXFrequencyArray[i] = i >= CCXquantity ? 0 : smartOffset && !diagnosticmode && stock > referenceFrequency ? stock : referenceFrequency;
+                }
+                if (allCoreMode)
+                {
+                    double start = CCXFrequencyArray.Take(CCXquantity).Min();
+                    for (int i = 0; i < CCXquantity; i++)
+                    {
+                        CCXFrequencyArray[i] = start;
+                    }
+                }
+
+                // One worker per core.
+                int workers = coreClocks.Length;
+                File.WriteAllText("prime.txt", "TortureThreads=" + workers + "\r\nTortureMem=0\r\nTortureHyperthreading=0\r\nStressTester=1\r\nUsePrimenet=0\r\n");
+                File.WriteAllText("local.txt", "WorkerThreads=" + workers + "\r\nCoresPerTest=1\r\n");
+                long resultsRead = File.Exists("results.txt") ? new FileInfo("results.txt").Length : 0;
+                primeProcess = Process.Start(new ProcessStartInfo(Path.Combine(ProgramFolder, "prime95.exe"), "-t")
+                {
+                    WorkingDirectory = Directory.GetCurrentDirectory(),
+                    UseShellExecute = false,
+                    CreateNoWindow = true
+                });
+                Log("Stress test started with " + workers + " workers");
+
+                while (dowork)
+                {
+                    counter_step++;
+                    CCXTool();
+                    Log("Cycle " + counter_step + ": " + Frequencies());
+                    bool limit = Stress();
+                    if (!dowork)
+                    {
+                        break;
+                    }
+                    bool[] failing = FailingCcx(ref resultsRead);
+                    if (diagnosticmode)
+                    {
+                        for (int i = 0; i < CCXquantity; i++)
+                        {
+                            Log("CCX" + (i + 1) + ": " + (failing[i] ? "failing" : "stable") + ", " + ccdTemperatures[i / 2].ToString("0") + " °C, " + CcxPower(i).ToString("0.0") + " W");
+                        }
+                        break;
+                    }
+                    Step(limit, failing);
+                    if (CCXTrap.All(trapped => trapped))
+                    {
+                        break;
+                    }
+                }
+
+                Terminate();
+                prime_in_work = false;
+                if (!dowork)
+                {
+                    Log("Tuning stopped");
+                    return;
+                }
+                dowork = false;
+                if (diagnosticmode)
+                {
+                    before.CopyTo(CCXFrequencyArray, 0);
+                    UintConvert("0");
+                    SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, Uintvalue);
+                    Log("Diagnostic done, manual overclocking mode disabled");
+                    Post(() => EDIT_PROFILE.Enabled = true);
+                    UnlockUI();
+                    return;
+                }
+
+                CCXTool();
+                TargetVoltage_Set = ReferenceVoltage_Set;
+                Post(() =>
+                {
+                    for (int i = 0; i < CCXquantity; i++)
+                    {
+                        Controls.Find("CCX" + (i + 1) + "t", true)[0].Text = CCXFrequencyArray[i].ToString();
+                    }
+                });
+                Log("Tuning done: " + Frequencies() + ", " + TargetVoltage_Set + " mV");
+                if (benchmarkOn)
+                {
+                    Voltage_PPT_bench();
+                    CB20_func().Wait();
+                }
+                Post(() =>
+                {
+                    SAVE_OC_BTN.Enabled = true;
+                    EDIT_PROFILE.Enabled = true;
+                    UnlockUI();
+                });
+            }
+            catch (Exception x)
+            {
+                Terminate();
+                dowork = false;
+                prime_in_work = false;
+                Log("Tuning failed: " + x.Message);
+                Post(() => EDIT_PROFILE.Enabled = true);
+                UnlockUI();
+            }
         }
 
+        /// <summary>
+        /// Stresses for one cycle: advances the progress bar every 3 s and checks the safety limits
+        /// every polling period. Returns true when a limit is crossed.
+        /// </summary>
+        private bool Stress()
+        {
+            var clock = Stopwatch.StartNew();
+            int ticks = 0;
+            Post(() => metroProgressBar1.Value = 0);
+            while (dowork && clock.ElapsedMilliseconds < delaytime * 1000L)
+            {
+                Thread.Sleep((int)monitor.Interval);
+                string crossed = cpuTemperature > maxTemperature ? "temperature " + cpuTemperature.ToString("0") + " °C"
+                    : packagePower > maxPPT ? "PPT " + packagePower.ToString("0.0") + " W"
+                    : cpuCurrent > maxEDC ? "EDC " + cpuCurrent.ToString("0.0") + " A"
+                    : cpuCurrent > maxTDC ? "TDC " + cpuCurrent.ToString("0.0") + " A"
+                    : null;
+                if (crossed != null)
+                {
+                    Log("Safety limit crossed: " + crossed);
+                    return true;
+                }
+                if (clock.ElapsedMilliseconds / 3000 > ticks)
+                {
+                    ticks++;
+                    Post(() => metroProgressBar1.Value = Math.Min(metroProgressBar1.Value + 1, metroProgressBar1.MaximumValue));
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Reads the new lines of the stress test's results: worker n runs on core n-1.</summary>
+        private bool[] FailingCcx(ref long offset)
+        {
+            var failing = new bool[CCXTrap.Length];
+            if (!File.Exists("results.txt"))
+            {
+                return failing;
+            }
+            using (var stream = new FileStream("results.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                stream.Seek(offset, SeekOrigin.Begin);
+                var reader = new StreamReader(stream);
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    Match match = Regex.Match(line, @"\[Worker #(\d+)\].*FATAL ERROR");
+                    int core = match.Success ? int.Parse(match.Groups[1].Value) - 1 : -1;
+                    if (core >= 0 && core < coreClocks.Length)
+                    {
+                        failing[core / coresPerCcx] = true;
+                        Log("Worker #" + (core + 1) + " failed: core " + (core + 1) + ", CCX" + (core / coresPerCcx + 1));
+                    }
+                }
+                offset = stream.Position;
+            }
+            return failing;
+        }
+
+        /// <summary>
+        /// Moves each untrapped CCX after a cycle: back one step and trapped after a crossed limit
+        /// or a failing core, trapped where a step would pass the max frequency, else one step up.
+        /// In the all-core mode the CCXs move together.
+        /// </summary>
+        private void Step(bool limit, bool[] failing)
+        {
+            bool anyFailing = failing.Take(CCXquantity).Any(f => f);
+            for (int i = 0; i < CCXquantity; i++)
+            {
+                if (CCXTrap[i])
+                {
+                    continue;
+                }
+                if (limit || failing[i] || allCoreMode && anyFailing)
+                {
+                    CCXFrequencyArray[i] -= deltaFrequency;
+                    CCXTrap[i] = true;
+                    Log("CCX" + (i + 1) + " back to " + CCXFrequencyArray[i] + " MHz and trapped");
+                }
+                else if (CCXFrequencyArray[i] + deltaFrequency > maxFrequency)
+                {
+                    CCXTrap[i] = true;
+                    Log("CCX" + (i + 1) + " trapped at the max frequency, " + CCXFrequencyArray[i] + " MHz");
+                }
+                else
+                {
+                    CCXFrequencyArray[i] += deltaFrequency;
+                }
+            }
+        }
+
+        /// <summary>One cycle at the reference frequency; logs each CCX, raises and saves nothing.</summary>
         private void DIAGNOSTIC_BTN_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            LockUI();
+            EDIT_PROFILE.Enabled = false;
+            prime_in_work = true;
+            counter_step = 0;
+            dowork = true;
+            diagnosticmode = true;
+
+            CheckMode();
+            SafetySystemParameters();
+            BoolTrapInit();
+
+            UintConvert("0");
+            SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
+            SetVID(ReferenceVoltage_Set);
+            Task.Run(() => OC_Engine());
+
+            metroProgressBar1.Value = 0;
+            metroProgressBar1.MaximumValue = (delaytime / 3) + 1;
         }
 
         private void Voltage_PPT_bench()
