@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -68,6 +70,11 @@ namespace Nemesis_UIv2
         // Each CCX's clock in the stock benchmark (the DEFAULT row).
         private readonly double[] defaultClocks = new double[8];
 
+        // The benchmark run: its sampler, whether it still runs, and its score (null when it gave none).
+        private Task benchSampler;
+        private volatile bool benchRunning;
+        private double? benchScore;
+
         // The folder of CTR.exe, where the stress test and the benchmark are.
         private static readonly string ProgramFolder = Path.GetDirectoryName(typeof(MAIN).Assembly.Location);
 
@@ -124,6 +131,7 @@ namespace Nemesis_UIv2
             Pages.SelectedIndex = FirstStartAPP ? 1 : 0;
 
             DetectCpu();
+            ShowSystemInformation();
             CheckMode();
             CoreRemap();
             if (applyprofile)
@@ -734,14 +742,110 @@ namespace Nemesis_UIv2
             metroProgressBar1.MaximumValue = (delaytime / 3) + 1;
         }
 
+        /// <summary>
+        /// Samples the SVI2 voltage, the package power and each CCX's clock while the benchmark
+        /// runs, then charts the averages under the run's label; the stock run fills the DEFAULT row.
+        /// </summary>
         private void Voltage_PPT_bench()
         {
-            throw new NotImplementedException();
+            string label = CB20default ? "Default" : "Tuned";
+            bool stock = CB20default;
+            benchRunning = true;
+            benchSampler = Task.Run(() =>
+            {
+                var voltages = new List<double>();
+                var powers = new List<double>();
+                var clocks = new List<double[]>();
+                do
+                {
+                    Thread.Sleep((int)monitor.Interval);
+                    voltages.Add(svi2Voltage);
+                    powers.Add(packagePower);
+                    clocks.Add(Enumerable.Range(0, CCXquantity).Select(CcxClock).ToArray());
+                }
+                while (benchRunning);
+                if (benchScore == null)
+                {
+                    return;
+                }
+                double[] ccxClocks = Enumerable.Range(0, CCXquantity).Select(i => clocks.Average(c => c[i])).ToArray();
+                if (stock)
+                {
+                    ccxClocks.CopyTo(defaultClocks, 0);
+                }
+                Post(() =>
+                {
+                    chartVoltage.Series[0].Points.AddXY(label, Math.Round(voltages.Average(), 3));
+                    chartPPT.Series[0].Points.AddXY(label, Math.Round(powers.Average(), 1));
+                    for (int i = 0; stock && i < CCXquantity; i++)
+                    {
+                        Controls.Find("CCX" + (i + 1) + "d", true)[0].Text = ccxClocks[i].ToString("0");
+                    }
+                });
+            });
         }
 
-        private Task CB20_func()
+        /// <summary>
+        /// Runs the benchmark without blocking the window and charts its score, labelled "Default"
+        /// for the stock run and "Tuned" after a pass.
+        /// </summary>
+        private async Task CB20_func()
         {
-            throw new NotImplementedException();
+            string label = CB20default ? "Default" : "Tuned";
+            Log("Benchmark (" + label + ") running");
+            string output = await Task.Run(() =>
+            {
+                try
+                {
+                    benchProcess = Process.Start(new ProcessStartInfo(Path.Combine(ProgramFolder, "Cinebench.exe"), "g_CinebenchCpuXTest=true")
+                    {
+                        WorkingDirectory = Directory.GetCurrentDirectory(),
+                        UseShellExecute = false,
+                        RedirectStandardOutput = true,
+                        CreateNoWindow = true
+                    });
+                    string text = benchProcess.StandardOutput.ReadToEnd();
+                    benchProcess.WaitForExit();
+                    return text;
+                }
+                catch (Exception x)
+                {
+                    return x.Message;
+                }
+            });
+            Match match = Regex.Match(output, @"CB\s+(\d+(\.\d+)?)");
+            benchScore = match.Success ? double.Parse(match.Groups[1].Value, CultureInfo.InvariantCulture) : (double?)null;
+            benchRunning = false;
+            if (benchSampler != null)
+            {
+                await benchSampler;
+            }
+            if (benchScore is double score)
+            {
+                Post(() => chartBENCH.Series[0].Points.AddXY(label, score));
+                Log("Benchmark (" + label + "): " + score.ToString("0.00", CultureInfo.InvariantCulture));
+            }
+            else
+            {
+                Log("Benchmark (" + label + ") failed: no score");
+            }
+        }
+
+        /// <summary>Fills the bench page's System Information labels.</summary>
+        private void ShowSystemInformation()
+        {
+            IHardware motherboard = computer.Hardware.First(h => h.HardwareType == HardwareType.Motherboard);
+            IHardware memory = computer.Hardware.First(h => h.HardwareType == HardwareType.Memory);
+            memory.Update();
+            double used = memory.Sensors.First(m => m.Name == "Memory Used").Value ?? 0;
+            double available = memory.Sensors.First(m => m.Name == "Memory Available").Value ?? 0;
+            label59.Text = "User: " + Environment.UserName;
+            label60.Text = "OS: " + Environment.OSVersion;
+            label57.Text = "CPU: " + cpu.Name;
+            label56.Text = "Motherboard: " + motherboard.Name;
+            label55.Text = "Memory: " + (used + available).ToString("0.0") + " GB";
+            label63.Text = "Memory available: " + available.ToString("0.0") + " GB";
+            label62.Text = "Date: " + DateTime.Now.ToString("yyyy-MM-dd HH:mm");
         }
     }
 }
