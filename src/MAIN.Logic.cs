@@ -57,9 +57,9 @@ namespace Nemesis_UIv2
         private double[] coreClocks, corePowers, ccdTemperatures;
         private double cpuLoad, svi2Voltage, vidVoltage, packagePower, cpuCurrent, edcPeak, cpuTemperature;
 
-        // Per-core slot controls (8 CCX x 4 cores) and each core's slot.
-        private Label[] coreNumberLabels, corePowerLabels;
-        private Control[] coreClockBoxes;
+        // Per-core slot controls (8 CCX x 4 cores), each core's slot, and the per-CCX controls.
+        private Label[] coreNumberLabels, corePowerLabels, ccxTemperatureLabels, defaultRow, tuningRow;
+        private Control[] coreClockBoxes, ccxEfficiencyBoxes;
         private int[] coreSlot;
 
         // The preferences card as SafetySystemParameters read it, and the pass's trap flags.
@@ -139,9 +139,8 @@ namespace Nemesis_UIv2
                 UintConvert("0");
                 SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
                 SetVID(ReferenceVoltage_Set);
-                CoreRemap();
                 CCXTool();
-                listBox1.Items.Add("Profile applied: " + string.Join(", ", CCXFrequencyArray.Take(CCXquantity).Select((f, i) => "CCX" + (i + 1) + " " + f + " MHz")) + ", " + ReferenceVoltage_Set + " mV");
+                listBox1.Items.Add("Profile applied: " + Frequencies() + ", " + ReferenceVoltage_Set + " mV");
             }
 
             monitor.Interval = int.Parse(PollingPeriod_combobox.Text);
@@ -152,9 +151,9 @@ namespace Nemesis_UIv2
 
         #region CPU and sensors
 
-        private T[] Slots<T>(string format, int count) where T : Control
+        private T[] Slots<T>(Func<int, string> name, int count) where T : Control
         {
-            return Enumerable.Range(0, count).Select(i => (T)Controls.Find(string.Format(format, i + 1, i / 4 + 1, i % 4 + 1), true)[0]).ToArray();
+            return Enumerable.Range(0, count).Select(i => (T)Controls.Find(name(i), true)[0]).ToArray();
         }
 
         private ISensor Sensor(SensorType type, string name)
@@ -194,9 +193,13 @@ namespace Nemesis_UIv2
             corePowers = new double[coreClockSensors.Length];
             ccdTemperatures = new double[ccdTemperatureSensors.Length];
 
-            coreNumberLabels = Slots<Label>("cl{0}", max_core_count);
-            corePowerLabels = Slots<Label>("m{0}", max_core_count);
-            coreClockBoxes = Slots<Control>("CCX{1}_Core{2}_textbox", max_core_count);
+            coreNumberLabels = Slots<Label>(i => "cl" + (i + 1), max_core_count);
+            corePowerLabels = Slots<Label>(i => "m" + (i + 1), max_core_count);
+            coreClockBoxes = Slots<Control>(i => "CCX" + (i / 4 + 1) + "_Core" + (i % 4 + 1) + "_textbox", max_core_count);
+            ccxTemperatureLabels = Slots<Label>(i => "CCD" + (i / 2 + 1) + "temp" + (i % 2 + 1), 8);
+            ccxEfficiencyBoxes = Slots<Control>(i => "eeccx" + (i + 1) + "t", 8);
+            defaultRow = Slots<Label>(i => "CCX" + (i + 1) + "d", 8);
+            tuningRow = Slots<Label>(i => "CCX" + (i + 1) + "t", 8);
         }
 
         /// <summary>Maps each core to its CCX's slot and writes the core numbers into the slots.</summary>
@@ -296,16 +299,10 @@ namespace Nemesis_UIv2
                 coreClockBoxes[coreSlot[core]].Text = coreClocks[core].ToString("0");
                 corePowerLabels[coreSlot[core]].Text = corePowers[core].ToString("0.0");
             }
-            for (int ccd = 0; ccd < ccdTemperatures.Length; ccd++)
-            {
-                foreach (Control label in Controls.Find("CCD" + (ccd + 1) + "temp1", true).Concat(Controls.Find("CCD" + (ccd + 1) + "temp2", true)))
-                {
-                    label.Text = ccdTemperatures[ccd].ToString("0");
-                }
-            }
             for (int ccx = 0; ccx < CCXquantity; ccx++)
             {
-                Controls.Find("eeccx" + (ccx + 1) + "t", true)[0].Text = (CcxClock(ccx) / CcxPower(ccx)).ToString("0");
+                ccxTemperatureLabels[ccx].Text = ccdTemperatures[ccx / 2].ToString("0");
+                ccxEfficiencyBoxes[ccx].Text = (CcxClock(ccx) / CcxPower(ccx)).ToString("0");
             }
             eecput.Text = (coreClocks.Average() / packagePower).ToString("0");
             cpu_usage_textbox.Text = cpuLoad.ToString("0");
@@ -601,7 +598,7 @@ namespace Nemesis_UIv2
                 {
                     for (int i = 0; i < CCXquantity; i++)
                     {
-                        Controls.Find("CCX" + (i + 1) + "t", true)[0].Text = CCXFrequencyArray[i].ToString();
+                        tuningRow[i].Text = CCXFrequencyArray[i].ToString();
                     }
                 });
                 Log("Tuning done: " + Frequencies() + ", " + TargetVoltage_Set + " mV");
@@ -779,7 +776,7 @@ namespace Nemesis_UIv2
                     chartPPT.Series[0].Points.AddXY(label, Math.Round(powers.Average(), 1));
                     for (int i = 0; stock && i < CCXquantity; i++)
                     {
-                        Controls.Find("CCX" + (i + 1) + "d", true)[0].Text = ccxClocks[i].ToString("0");
+                        defaultRow[i].Text = ccxClocks[i].ToString("0");
                     }
                 });
             });

@@ -54,8 +54,11 @@ namespace Nemesis_UIv2.Tests
                 form.Max_Temperature_textbox.Text = "80";
                 form.delta_combobox.Text = "50";
                 form.bunifuToggleSwitch1.Checked = true;
+                ZEN2_SMU.SMU_Wr(ZEN2_SMU.SMU_c.SMC_MSG_EnableOcMode_ZEN2, 0);
                 form.Close();
             }
+            // No profile is applied, so closing disables OC mode.
+            Assert.False(Simulated.SimulatedCpu.OcMode);
             var settings = Properties.Settings.Default;
             Assert.Equal("4100", settings.RefF);
             Assert.Equal("80", settings.MaxT);

@@ -96,7 +96,7 @@ namespace Bunifu.UI.WinForms
         public int BorderRadius { get; set; }
         public Color Color { get; set; }
         public Directions Direction { get; set; }
-        public Color DisabledColor { get; set; }
+        public Color DisabledColor { get; set; } = SystemColors.GrayText;
         public BorderThickness DropdownBorderThickness { get; set; }
         public TextAlign DropDownTextAlign { get; set; }
         public bool FillDropDown { get; set; }
