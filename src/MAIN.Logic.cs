@@ -143,6 +143,8 @@ namespace Nemesis_UIv2
                 listBox1.Items.Add("Profile applied: " + Frequencies() + ", " + ReferenceVoltage_Set + " mV");
             }
 
+            // The first readings exist before the window shows.
+            ReadSensors();
             monitor.Interval = int.Parse(PollingPeriod_combobox.Text);
             monitor.Elapsed += (s, e) => ReadSensors();
             monitor.Start();
@@ -274,7 +276,10 @@ namespace Nemesis_UIv2
             }
             try
             {
-                BeginInvoke((Action)ShowSensors);
+                if (IsHandleCreated)
+                {
+                    BeginInvoke((Action)ShowSensors);
+                }
             }
             catch (InvalidOperationException)
             {
@@ -492,6 +497,8 @@ namespace Nemesis_UIv2
             maxPPT = double.Parse(Max_PPT_textbox.Text);
             maxEDC = double.Parse(Max_EDC_textbox.Text);
             maxTDC = double.Parse(Max_TDC_textbox.Text);
+            // The first readings exist before the window shows.
+            ReadSensors();
             monitor.Interval = int.Parse(PollingPeriod_combobox.Text);
             smartOffset = SS_bunifuToggleSwitch.Checked;
             benchmarkOn = CinebenchToggleSwitch.Checked;
