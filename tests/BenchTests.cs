@@ -10,13 +10,7 @@ namespace Nemesis_UIv2.Tests
     {
         static MAIN OpenPassWithBenchmark()
         {
-            MAIN form = Ui.Open();
-            form.bunifuFlatButton1.PerformClick();
-            form.cycle_combobox.Items.Add("2");
-            form.cycle_combobox.Text = "2";
-            form.delta_combobox.Text = "100";
-            form.PollingPeriod_combobox.Text = "500";
-            form.max_frequency_txtbox.Text = "4100";
+            MAIN form = Ui.OpenShortPass("4100");
             Assert.True(form.CinebenchToggleSwitch.Checked);
             return form;
         }
@@ -24,11 +18,6 @@ namespace Nemesis_UIv2.Tests
         static string[] Labels(Chart chart)
         {
             return chart.Series[0].Points.Select(point => point.AxisLabel).ToArray();
-        }
-
-        static bool Logged(MAIN form, string text)
-        {
-            return form.listBox1.Items.Cast<object>().Any(item => item.ToString().Contains(text));
         }
 
         [Fact]
@@ -41,7 +30,7 @@ namespace Nemesis_UIv2.Tests
                 Assert.StartsWith("Memory: ", form.label55.Text);
 
                 form.START_BTN.PerformClick();
-                Assert.True(Ui.WaitFor(() => Logged(form, "Cycle 1"), 60000));
+                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Cycle 1"), 60000));
                 foreach (Chart chart in new[] { form.chartBENCH, form.chartVoltage, form.chartPPT })
                 {
                     Assert.Equal(new[] { "Default" }, Labels(chart));
@@ -69,7 +58,7 @@ namespace Nemesis_UIv2.Tests
                 using (MAIN form = OpenPassWithBenchmark())
                 {
                     form.START_BTN.PerformClick();
-                    Assert.True(Ui.WaitFor(() => Logged(form, "Benchmark (Default) failed: no score"), 30000));
+                    Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Benchmark (Default) failed: no score"), 30000));
                     form.STOP_BTN.PerformClick();
                     Ui.Pump(1000);
                     Assert.Empty(form.chartBENCH.Series[0].Points);

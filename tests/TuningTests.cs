@@ -7,16 +7,10 @@ namespace Nemesis_UIv2.Tests
 {
     public class TuningTests
     {
-        /// <summary>Opens the main page with a 2 s cycle, 100 MHz steps from 4000 to 4200 MHz, no benchmark.</summary>
+        /// <summary>A short pass from 4000 to 4200 MHz without the benchmark.</summary>
         static MAIN OpenShortPass()
         {
-            MAIN form = Ui.Open();
-            form.bunifuFlatButton1.PerformClick();
-            form.cycle_combobox.Items.Add("2");
-            form.cycle_combobox.Text = "2";
-            form.delta_combobox.Text = "100";
-            form.PollingPeriod_combobox.Text = "500";
-            form.max_frequency_txtbox.Text = "4200";
+            MAIN form = Ui.OpenShortPass("4200");
             form.CinebenchToggleSwitch.Checked = false;
             return form;
         }
@@ -24,11 +18,6 @@ namespace Nemesis_UIv2.Tests
         static string[] TuningRow(MAIN form)
         {
             return new[] { form.CCX1t.Text, form.CCX2t.Text, form.CCX3t.Text, form.CCX4t.Text };
-        }
-
-        static bool Logged(MAIN form, string text)
-        {
-            return form.listBox1.Items.Cast<object>().Any(item => item.ToString().Contains(text));
         }
 
         [Fact]
@@ -45,7 +34,7 @@ namespace Nemesis_UIv2.Tests
                 Assert.True(form.START_BTN.Enabled);
                 Assert.False(form.STOP_BTN.Enabled);
                 Assert.True(form.primeProcess.HasExited);
-                Assert.True(Logged(form, "Cycle 3: CCX1 4200 MHz"));
+                Assert.True(Ui.Logged(form, "Cycle 3: CCX1 4200 MHz"));
 
                 form.SAVE_OC_BTN.PerformClick();
                 var settings = Properties.Settings.Default;
@@ -66,7 +55,7 @@ namespace Nemesis_UIv2.Tests
             using (MAIN form = OpenShortPass())
             {
                 form.START_BTN.PerformClick();
-                Assert.True(Ui.WaitFor(() => Logged(form, "Cycle 1"), 10000));
+                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Cycle 1"), 10000));
                 // Worker 4 runs on core 4, the first core of CCX2 on a 12-core part.
                 File.AppendAllText(Path.Combine(Ui.Dir, "results.txt"), "[Worker #4] FATAL ERROR: Rounding was 0.5, expected less than 0.4\n");
                 Assert.True(Ui.WaitFor(() => form.SAVE_OC_BTN.Enabled, 30000));
@@ -85,7 +74,7 @@ namespace Nemesis_UIv2.Tests
                 form.START_BTN.PerformClick();
                 Assert.True(Ui.WaitFor(() => form.SAVE_OC_BTN.Enabled, 30000));
                 Assert.Equal(new[] { "3900", "3900", "3900", "3900" }, TuningRow(form));
-                Assert.True(Logged(form, "Safety limit crossed: temperature"));
+                Assert.True(Ui.Logged(form, "Safety limit crossed: temperature"));
                 form.Close();
             }
         }
@@ -97,13 +86,13 @@ namespace Nemesis_UIv2.Tests
             {
                 form.cycle_combobox.Text = "120";
                 form.START_BTN.PerformClick();
-                Assert.True(Ui.WaitFor(() => Logged(form, "Cycle 1"), 10000));
+                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Cycle 1"), 10000));
                 Assert.False(form.primeProcess.HasExited);
                 form.STOP_BTN.PerformClick();
                 Assert.True(form.primeProcess.HasExited);
                 Assert.True(form.START_BTN.Enabled);
                 Assert.False(form.STOP_BTN.Enabled);
-                Assert.True(Ui.WaitFor(() => Logged(form, "Tuning stopped"), 5000));
+                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Tuning stopped"), 5000));
                 Assert.False(form.SAVE_OC_BTN.Enabled);
                 form.Close();
             }
@@ -115,8 +104,8 @@ namespace Nemesis_UIv2.Tests
             using (MAIN form = OpenShortPass())
             {
                 form.DIAGNOSTIC_BTN.PerformClick();
-                Assert.True(Ui.WaitFor(() => Logged(form, "Diagnostic done"), 30000));
-                Assert.True(Logged(form, "CCX4: stable"));
+                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Diagnostic done"), 30000));
+                Assert.True(Ui.Logged(form, "CCX4: stable"));
                 Assert.False(SimulatedCpu.OcMode);
                 Assert.Equal(4000, SimulatedCpu.CoreFrequency(0));
                 Assert.Equal("0000", form.CCX1t.Text);

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -36,6 +37,24 @@ namespace Nemesis_UIv2.Tests
             form.Show();
             Pump(100);
             return form;
+        }
+
+        /// <summary>Opens the main page set for a short pass: 2 s cycles, 100 MHz steps from 4000 MHz.</summary>
+        public static MAIN OpenShortPass(string maxFrequency)
+        {
+            MAIN form = Open();
+            form.bunifuFlatButton1.PerformClick();
+            form.cycle_combobox.Items.Add("2");
+            form.cycle_combobox.Text = "2";
+            form.delta_combobox.Text = "100";
+            form.PollingPeriod_combobox.Text = "500";
+            form.max_frequency_txtbox.Text = maxFrequency;
+            return form;
+        }
+
+        public static bool Logged(MAIN form, string text)
+        {
+            return form.listBox1.Items.Cast<object>().Any(item => item.ToString().Contains(text));
         }
 
         public static void Pump(int milliseconds)
