@@ -428,15 +428,13 @@ namespace Nemesis_UIv2
         /// <summary>Scrolls the log to its last line; callable from any thread.</summary>
         private void UpdateListBox(bool scroll)
         {
-            if (InvokeRequired)
+            Post(() =>
             {
-                BeginInvoke((Action)(() => UpdateListBox(scroll)));
-                return;
-            }
-            if (scroll && listBox1.Items.Count > 0)
-            {
-                listBox1.TopIndex = listBox1.Items.Count - 1;
-            }
+                if (scroll && listBox1.Items.Count > 0)
+                {
+                    listBox1.TopIndex = listBox1.Items.Count - 1;
+                }
+            });
         }
 
         /// <summary>Disables what must not change during a pass; STOP is enabled only during one.</summary>

@@ -25,8 +25,6 @@ namespace Nemesis_UIv2
             public const uint SMC_MSG_SetOverclockFrequencyAllCores_ZEN2 = 0x5C;
             public const uint SMC_MSG_SetOverclockFrequencyPerCore_ZEN2 = 0x5D;
             public const uint SMC_MSG_SetOverclockCpuVid_ZEN2 = 0x61;
-
-            public const uint SMU_RESPONSE_OK = 0x01;
         }
 
         public static Ols ols;
