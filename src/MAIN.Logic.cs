@@ -176,7 +176,6 @@ namespace Nemesis_UIv2
         {
             computer.Open();
             cpu = computer.Hardware.First(h => h.HardwareType == HardwareType.Cpu);
-            cpu.Update();
             CPU_name_textbox.Text = cpu.Name;
 
             coreClockSensors = Sensors(SensorType.Clock, "Core #{0}");
