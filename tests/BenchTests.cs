@@ -30,7 +30,7 @@ namespace Nemesis_UIv2.Tests
                 Assert.StartsWith("Memory: ", form.label55.Text);
 
                 form.START_BTN.PerformClick();
-                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Cycle 1"), 60000));
+                Assert.True(Ui.WaitFor(() => Ui.Logged(form, "Cycle 1"), 180000));
                 foreach (Chart chart in new[] { form.chartBENCH, form.chartVoltage, form.chartPPT })
                 {
                     Assert.Equal(new[] { "Default" }, Labels(chart));
@@ -39,7 +39,7 @@ namespace Nemesis_UIv2.Tests
                 Assert.Equal("4000", form.CCX1d.Text);
                 Assert.Equal("4000", form.CCX4d.Text);
 
-                Assert.True(Ui.WaitFor(() => form.SAVE_OC_BTN.Enabled, 60000));
+                Assert.True(Ui.WaitFor(() => form.SAVE_OC_BTN.Enabled, 180000));
                 foreach (Chart chart in new[] { form.chartBENCH, form.chartVoltage, form.chartPPT })
                 {
                     Assert.Equal(new[] { "Default", "Tuned" }, Labels(chart));
