@@ -348,7 +348,8 @@ namespace Nemesis_UIv2
 
         private void MAIN_Resize(object sender, EventArgs e)
         {
-            if (WindowState == FormWindowState.Minimized && bunifuToggleSwitch2.Checked)
+            // Mono raises Resize again while Show brings the window back from the tray.
+            if (WindowState == FormWindowState.Minimized && bunifuToggleSwitch2.Checked && !notifyIcon1.Visible)
             {
                 Hide();
                 notifyIcon1.Visible = true;
@@ -494,7 +495,7 @@ namespace Nemesis_UIv2
             maxPPT = double.Parse(Max_PPT_textbox.Text);
             maxEDC = double.Parse(Max_EDC_textbox.Text);
             maxTDC = double.Parse(Max_TDC_textbox.Text);
-            // The first readings exist before the window shows.
+            // Fresh readings for the safety limits before the pass starts.
             ReadSensors();
             monitor.Interval = int.Parse(PollingPeriod_combobox.Text);
             smartOffset = SS_bunifuToggleSwitch.Checked;

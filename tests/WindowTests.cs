@@ -114,5 +114,57 @@ namespace Nemesis_UIv2.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ScreenshotWritesAPngBesideTheProgramAndLogsItsName()
+        {
+            using (MAIN form = Ui.Open())
+            {
+                form.bunifuFlatButton1.PerformClick();
+                form.bunifuFlatButton7.PerformClick();
+                string line = form.listBox1.Items.Cast<object>().Last().ToString();
+                Assert.StartsWith("Screenshot saved: CTR_", line);
+                string file = Path.Combine(Ui.Dir, line.Substring("Screenshot saved: ".Length));
+                byte[] png = File.ReadAllBytes(file);
+                File.Delete(file);
+                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, png.Take(4).ToArray());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void CopyLogPutsEveryLogLineInTheClipboard()
+        {
+            using (MAIN form = Ui.Open())
+            {
+                form.bunifuFlatButton1.PerformClick();
+                form.listBox1.Items.Add("first line");
+                form.listBox1.Items.Add("second line");
+                form.COPY_BTN.PerformClick();
+                string[] lines = form.listBox1.Items.Cast<object>().Select(item => item.ToString()).ToArray();
+                Assert.Equal(string.Join("\r\n", lines) + "\r\n", Clipboard.GetText());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void MinimizeToTrayHidesTheWindowAndTheTrayIconBringsItBack()
+        {
+            using (MAIN form = Ui.Open())
+            {
+                form.bunifuToggleSwitch2.Checked = true;
+                form.bunifuFlatButton4.PerformClick();
+                Assert.True(Ui.WaitFor(() => !form.Visible, 5000));
+                Assert.True(form.notifyIcon1.Visible);
+                Assert.NotNull(form.notifyIcon1.Icon);
+
+                // Raises the tray icon's MouseDoubleClick event, which the designer wires to its handler.
+                typeof(NotifyIcon).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(form.notifyIcon1, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+                Assert.True(Ui.WaitFor(() => form.Visible && form.WindowState == FormWindowState.Normal, 5000));
+                Assert.False(form.notifyIcon1.Visible);
+                form.Close();
+            }
+        }
     }
 }

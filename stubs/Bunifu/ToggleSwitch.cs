@@ -19,6 +19,12 @@ namespace Bunifu.ToggleSwitch
 
     public class BunifuToggleSwitch : CheckBox
     {
+        // The real switch fills its bounds; the check glyph stands in their middle.
+        public BunifuToggleSwitch()
+        {
+            CheckAlign = ContentAlignment.MiddleCenter;
+        }
+
         public bool Value { get => Checked; set => Checked = value; }
         public int Animation { get; set; }
         public int InnerCirclePadding { get; set; }
