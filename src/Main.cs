@@ -208,9 +208,8 @@ namespace Nemesis_UIv2
                     tsk_schedule.Triggers.Add(bootTrigger);
 
 
-                    // The path comes from the working directory at close time, not from the
-                    // executable's location.
-                    tsk_schedule.Actions.Add(Directory.GetCurrentDirectory() + "\\CTR.exe");
+                    // The path is the executable's own folder, whatever the working directory.
+                    tsk_schedule.Actions.Add(Path.Combine(ProgramFolder, "CTR.exe"));
                     TaskService.Instance.RootFolder.RegisterTaskDefinition(@"CTR 1.0s", tsk_schedule);
                     TaskSchedule = false;
 
@@ -399,24 +398,32 @@ namespace Nemesis_UIv2
         private void UPDATE_PROFILE_Click(object sender, EventArgs e)
         {
             bool oncheck = false;
-            // double.Parse uses the current culture and throws on empty or non-numeric text. The
-            // values are stored before validation, so rejected input still stays in
-            // ReferenceVoltage_Set and CCXFrequencyArray.
-            ReferenceVoltage_Set = double.Parse(VID.Text);
+            // The values are checked in these locals; ReferenceVoltage_Set and CCXFrequencyArray
+            // take them only once they pass. Empty or non-numeric text is wrong input.
+            double voltage = 0;
+            double[] frequencies = new double[CCXFrequencyArray.Length];
+            try
+            {
+                voltage = double.Parse(VID.Text);
 
-            #region clock
-            // Rounds to the nearest 25 using midpoint-to-even rounding. For example, 3610 gives
-            // 144.4, which becomes 144 and then 3600. A value of 3587.5 gives 143.5, which becomes
-            // 144 and then 3600.
-            CCXFrequencyArray[0] = Math.Round(double.Parse(CCX1.Text) / 25) * 25;
-            CCXFrequencyArray[1] = Math.Round(double.Parse(CCX2.Text) / 25) * 25;
-            CCXFrequencyArray[2] = Math.Round(double.Parse(CCX3.Text) / 25) * 25;
-            CCXFrequencyArray[3] = Math.Round(double.Parse(CCX4.Text) / 25) * 25;
-            CCXFrequencyArray[4] = Math.Round(double.Parse(CCX5.Text) / 25) * 25;
-            CCXFrequencyArray[5] = Math.Round(double.Parse(CCX6.Text) / 25) * 25;
-            CCXFrequencyArray[6] = Math.Round(double.Parse(CCX7.Text) / 25) * 25;
-            CCXFrequencyArray[7] = Math.Round(double.Parse(CCX8.Text) / 25) * 25;
-            #endregion
+                #region clock
+                // Rounds to the nearest 25 using midpoint-to-even rounding. For example, 3610 gives
+                // 144.4, which becomes 144 and then 3600. A value of 3587.5 gives 143.5, which becomes
+                // 144 and then 3600.
+                frequencies[0] = Math.Round(double.Parse(CCX1.Text) / 25) * 25;
+                frequencies[1] = Math.Round(double.Parse(CCX2.Text) / 25) * 25;
+                frequencies[2] = Math.Round(double.Parse(CCX3.Text) / 25) * 25;
+                frequencies[3] = Math.Round(double.Parse(CCX4.Text) / 25) * 25;
+                frequencies[4] = Math.Round(double.Parse(CCX5.Text) / 25) * 25;
+                frequencies[5] = Math.Round(double.Parse(CCX6.Text) / 25) * 25;
+                frequencies[6] = Math.Round(double.Parse(CCX7.Text) / 25) * 25;
+                frequencies[7] = Math.Round(double.Parse(CCX8.Text) / 25) * 25;
+                #endregion
+            }
+            catch (FormatException)
+            {
+                oncheck = true;
+            }
 
 
             #region CheckBox
@@ -426,7 +433,7 @@ namespace Nemesis_UIv2
             for (int i = 0; i < CCXquantity; i++)
             {
 
-                if (CCXFrequencyArray[i] <= 1000 | CCXFrequencyArray[i] > 4800)
+                if (frequencies[i] <= 1000 | frequencies[i] > 4800)
                 {
                     oncheck = true;
                 }
@@ -434,7 +441,7 @@ namespace Nemesis_UIv2
             }
 
             // The voltage must lie between 1000 and 1400 inclusive.
-            if (ReferenceVoltage_Set < 1000 | ReferenceVoltage_Set > 1400)
+            if (voltage < 1000 | voltage > 1400)
             {
                 oncheck = true;
             }
@@ -444,8 +451,10 @@ namespace Nemesis_UIv2
 
             if (oncheck == false)
             {
+                ReferenceVoltage_Set = voltage;
+                frequencies.CopyTo(CCXFrequencyArray, 0);
                 #region clock
-                // The values are parsed again here and give the same results as the array values
+                // The values are parsed again here and give the same results as the local values
                 // above.
                 Properties.Settings.Default.CPU_voltage = double.Parse(VID.Text);
                 Properties.Settings.Default.CCX1f = Math.Round(double.Parse(CCX1.Text) / 25) * 25;

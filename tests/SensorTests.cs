@@ -85,6 +85,18 @@ namespace Nemesis_UIv2.Tests
                 Assert.Equal(new[] { 4200, 4200, 4200, 4300, 4300, 4300, 4200, 4200, 4200, 4200, 4200, 4200 },
                     Enumerable.Range(0, 12).Select(SimulatedCpu.CoreFrequency));
                 Assert.Equal(4300, Properties.Settings.Default.CCX2f);
+
+                // Rejected input leaves the profile as it was; an empty field is wrong input.
+                form.CCX2.Text = "4825";
+                form.VID.Text = "1350";
+                form.UPDATE_PROFILE.PerformClick();
+                form.bunifuFlatButton1.PerformClick();
+                form.EDIT_PROFILE.PerformClick();
+                Assert.Equal("4300", form.CCX2.Text);
+                Assert.Equal("1300", form.VID.Text);
+                form.CCX1.Text = "";
+                form.UPDATE_PROFILE.PerformClick();
+                Assert.Equal("Status : wrong input", form.Status.Text);
                 form.Close();
             }
         }

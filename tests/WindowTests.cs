@@ -55,7 +55,10 @@ namespace Nemesis_UIv2.Tests
                 form.delta_combobox.Text = "50";
                 form.bunifuToggleSwitch1.Checked = true;
                 ZEN2_SMU.SMU_Wr(ZEN2_SMU.SMU_c.SMC_MSG_EnableOcMode_ZEN2, 0);
+                // Started from another working directory, as a shortcut may.
+                Directory.SetCurrentDirectory(Path.GetTempPath());
                 form.Close();
+                Directory.SetCurrentDirectory(Ui.Dir);
             }
             // No profile is applied, so closing disables OC mode.
             Assert.False(Simulated.SimulatedCpu.OcMode);
@@ -65,7 +68,7 @@ namespace Nemesis_UIv2.Tests
             Assert.Equal("50", settings.CCXD);
             Assert.True(settings.Autorun);
             Assert.True(settings.FirstStart);
-            Assert.Contains("CTR.exe", File.ReadAllText(task));
+            Assert.Contains(Path.Combine(Ui.Dir, "CTR.exe"), File.ReadAllText(task));
 
             // The next start opens the main page with the saved preferences; the toggle is off now.
             using (MAIN form = Ui.Open(resetSettings: false))
