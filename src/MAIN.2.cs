@@ -1,17 +1,5 @@
-using System.ComponentModel;
-using System.Drawing;
-using System.Management;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Timers;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using Bunifu.UI.WinForms;
-using LibreHardwareMonitor.Hardware;
-using Microsoft.Win32.TaskScheduler;
 using Nemesis_UIv2.Properties;
-using Task = System.Threading.Tasks.Task;
-using Timer = System.Timers.Timer;
 
 namespace Nemesis_UIv2
 {

@@ -1,11 +1,3 @@
-using Bunifu.UI.WinForms;
-using LibreHardwareMonitor.Hardware;
-using Microsoft.Win32;
-using Microsoft.Win32.TaskScheduler;
-using System;
-using System.Drawing;
-using System.IO.Compression;
-using System.Management;
 using System.Windows.Forms;
 
 namespace Nemesis_UIv2

@@ -1,8 +1,4 @@
-using System.Collections.Generic;
-using System.Drawing;
-using System.Management;
 using System.Windows.Forms;
-using Microsoft.Win32.TaskScheduler;
 
 namespace Nemesis_UIv2
 {

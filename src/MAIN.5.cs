@@ -1,13 +1,4 @@
-using Bunifu.UI.WinForms;
-using LibreHardwareMonitor.Hardware;
-using Microsoft.Win32.TaskScheduler;
-using Nemesis_UIv2.Properties;
-using System.Drawing;
-using System.IO.Ports;
-using System.Management.Instrumentation;
-using System.Resources;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Nemesis_UIv2 {
     public partial class MAIN : Form {

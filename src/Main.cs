@@ -1,11 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
-using System.Threading.Tasks;
 using System.Diagnostics;
-using System.Windows.Forms.DataVisualization.Charting;
-using LibreHardwareMonitor.Hardware;
 using Microsoft.Win32.TaskScheduler;
 using Task = System.Threading.Tasks.Task;
 

@@ -1,7 +1,6 @@
 // Stand-in for the stress-test program prime95.exe: reads TortureThreads from prime.txt and runs that
 // many workers, each doing Lucas-Lehmer tests of Mersenne numbers with known outcomes and appending
 // every result to results.txt, until killed.
-using System;
 using System.IO;
 using System.Numerics;
 using System.Threading;
