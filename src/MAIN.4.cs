@@ -5,8 +5,6 @@ namespace Nemesis_UIv2
     public partial class MAIN : Form
     {
 
-        #region Initialisation: 
-
         /// <summary>
         /// Only sets properties, so every control field must already exist first.
         /// </summary>
@@ -976,6 +974,5 @@ namespace Nemesis_UIv2
             toggleState10.BorderThicknessInner = 1;
             this.bunifuToggleSwitch1.ToggleStateDisabled = toggleState10;
         }
-        #endregion
     }
 }
