@@ -527,7 +527,7 @@ namespace Nemesis_UIv2
             bunifuGradientPanel1.Location = new System.Drawing.Point(0, 95);
             bunifuGradientPanel1.Name = "bunifuGradientPanel1";
             bunifuGradientPanel1.Quality = 10;
-            bunifuGradientPanel1.Size = new System.Drawing.Size(apiupdtime, 705);
+            bunifuGradientPanel1.Size = new System.Drawing.Size(menuWidth, 705);
             bunifuGradientPanel1.TabIndex = 0;
             // 
             // bunifuFlatButton2
@@ -561,7 +561,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton2.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton2.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton2.selected = false;
-            bunifuFlatButton2.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton2.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton2.TabIndex = 8;
             bunifuFlatButton2.Text = "DONATION";
             bunifuFlatButton2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -600,7 +600,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton8.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton8.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton8.selected = false;
-            bunifuFlatButton8.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton8.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton8.TabIndex = 7;
             bunifuFlatButton8.Text = "HOMEPAGE";
             bunifuFlatButton8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -639,7 +639,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton7.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton7.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton7.selected = false;
-            bunifuFlatButton7.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton7.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton7.TabIndex = 6;
             bunifuFlatButton7.Text = "SCREENSHOT";
             bunifuFlatButton7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -690,7 +690,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton5.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton5.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton5.selected = false;
-            bunifuFlatButton5.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton5.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton5.TabIndex = 4;
             bunifuFlatButton5.Text = "EXIT";
             bunifuFlatButton5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -729,7 +729,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton4.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton4.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton4.selected = false;
-            bunifuFlatButton4.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton4.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton4.TabIndex = 3;
             bunifuFlatButton4.Text = "MINIMIZE";
             bunifuFlatButton4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -768,7 +768,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton3.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton3.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton3.selected = false;
-            bunifuFlatButton3.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton3.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton3.TabIndex = 2;
             bunifuFlatButton3.Text = "ABOUT && HELP";
             bunifuFlatButton3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -807,7 +807,7 @@ namespace Nemesis_UIv2
             BENCH.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             BENCH.OnHoverTextColor = System.Drawing.Color.White;
             BENCH.selected = false;
-            BENCH.Size = new System.Drawing.Size(apiupdtime, 60);
+            BENCH.Size = new System.Drawing.Size(menuWidth, 60);
             BENCH.TabIndex = 1;
             BENCH.Text = "BENCHMARK";
             BENCH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -846,7 +846,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton1.OnHovercolor = System.Drawing.Color.FromArgb(10, 50, 61);
             bunifuFlatButton1.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton1.selected = false;
-            bunifuFlatButton1.Size = new System.Drawing.Size(apiupdtime, 60);
+            bunifuFlatButton1.Size = new System.Drawing.Size(menuWidth, 60);
             bunifuFlatButton1.TabIndex = 0;
             bunifuFlatButton1.Text = "MAIN";
             bunifuFlatButton1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -862,7 +862,7 @@ namespace Nemesis_UIv2
             MenuBar.Dock = DockStyle.Left;
             MenuBar.Location = new System.Drawing.Point(0, 0);
             MenuBar.Name = "MenuBar";
-            MenuBar.Size = new System.Drawing.Size(apiupdtime, 800);
+            MenuBar.Size = new System.Drawing.Size(menuWidth, 800);
             MenuBar.TabIndex = 2;
             // 
             // panel1

@@ -32,7 +32,7 @@ namespace Nemesis_UIv2
             Bunifu.UI.WinForms.BunifuTextbox.BunifuTextBox.StateProperties stateProperties6 = new Bunifu.UI.WinForms.BunifuTextbox.BunifuTextBox.StateProperties();
             Bunifu.UI.WinForms.BunifuTextbox.BunifuTextBox.StateProperties stateProperties7 = new Bunifu.UI.WinForms.BunifuTextbox.BunifuTextBox.StateProperties();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAIN));
-            this.panel1.Size = new System.Drawing.Size(this.apiupdtime, 95);
+            this.panel1.Size = new System.Drawing.Size(this.menuWidth, 95);
             this.panel1.TabIndex = 3;
             this.pictureBox3.Image = global::Nemesis_UIv2.Properties.Resources._try;
             this.pictureBox3.Location = new System.Drawing.Point(12, 17);
@@ -891,7 +891,7 @@ namespace Nemesis_UIv2
             this.label40.Font = new System.Drawing.Font("Microsoft Tai Le", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label40.Location = new System.Drawing.Point(19, 71);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(this.max_core_count, 16);
+            this.label40.Size = new System.Drawing.Size(32, 16);
             this.label40.TabIndex = 71;
             this.label40.Text = "CPU";
             //

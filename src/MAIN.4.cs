@@ -833,7 +833,7 @@ namespace Nemesis_UIv2
             "480"});
             this.cycle_combobox.Location = new System.Drawing.Point(137, 63);
             this.cycle_combobox.Name = "cycle_combobox";
-            this.cycle_combobox.Size = new System.Drawing.Size(100, max_core_count);
+            this.cycle_combobox.Size = new System.Drawing.Size(100, 32);
             this.cycle_combobox.TabIndex = 72;
             this.cycle_combobox.Text = null;
             // 

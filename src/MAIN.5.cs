@@ -252,7 +252,7 @@ namespace Nemesis_UIv2 {
             this.bunifuCards9.RightSahddow = true;
             this.bunifuCards9.ShadowDepth = 20;
             this.bunifuCards9.Size = new System.Drawing.Size(215, 48);
-            this.bunifuCards9.TabIndex = max_core_count;
+            this.bunifuCards9.TabIndex = 32;
             this.bunifuCards9.TabStop = true;
             // 
             // cpu_usage_textbox

@@ -1,15 +1,15 @@
 namespace Nemesis_UIv2
 {
     /// <summary>
-    /// The control fields that InitializeComponent creates, in its creation order, and the two
-    /// designer constants it reads.
+    /// The control fields that InitializeComponent creates, in its creation order, the menu's
+    /// width that it reads, and the number of per-core slots.
     /// </summary>
     public partial class MAIN
     {
         private System.ComponentModel.IContainer components = null;
 
         // Width of the menu bar and its buttons.
-        private readonly int apiupdtime = 250;
+        private readonly int menuWidth = 250;
         // 8 CCX x 4 cores: the per-core slots.
         private readonly int max_core_count = 32;
 
