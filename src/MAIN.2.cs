@@ -606,7 +606,7 @@ namespace Nemesis_UIv2
             bunifuFlatButton8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             bunifuFlatButton8.Textcolor = System.Drawing.Color.White;
             bunifuFlatButton8.TextFont = new System.Drawing.Font("Microsoft Tai Le", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            bunifuFlatButton8.Click += WriteMeClick;
+            bunifuFlatButton8.Click += HomepageClick;
             // 
             // bunifuFlatButton7
             // 

@@ -136,8 +136,7 @@ namespace Nemesis_UIv2
             CoreRemap();
             if (applyprofile)
             {
-                UintConvert("0");
-                SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
+                SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, 0);
                 SetVID(ReferenceVoltage_Set);
                 CCXTool();
                 listBox1.Items.Add("Profile applied: " + Frequencies() + ", " + ReferenceVoltage_Set + " mV");
@@ -378,7 +377,7 @@ namespace Nemesis_UIv2
             UpdateListBox(true);
         }
 
-        private void WriteMeClick(object sender, EventArgs e)
+        private void HomepageClick(object sender, EventArgs e)
         {
             Process.Start("https://www.overclocking.com/");
         }
@@ -589,8 +588,7 @@ namespace Nemesis_UIv2
                 if (diagnosticmode)
                 {
                     before.CopyTo(CCXFrequencyArray, 0);
-                    UintConvert("0");
-                    SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, Uintvalue);
+                    SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, 0);
                     Log("Diagnostic done, manual overclocking mode disabled");
                     Post(() => EDIT_PROFILE.Enabled = true);
                     UnlockUI();
@@ -735,8 +733,7 @@ namespace Nemesis_UIv2
             SafetySystemParameters();
             BoolTrapInit();
 
-            UintConvert("0");
-            SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
+            SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, 0);
             SetVID(ReferenceVoltage_Set);
             Task.Run(() => OC_Engine());
 

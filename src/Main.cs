@@ -43,8 +43,7 @@ namespace Nemesis_UIv2
             if (CinebenchToggleSwitch.Checked && CB20default)
             {
 
-                UintConvert("0");
-                SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, Uintvalue);
+                SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, 0);
 
                 Voltage_PPT_bench();
                 await CB20_func();
@@ -59,8 +58,7 @@ namespace Nemesis_UIv2
             {
                 // OC mode must be enabled before SetVID so that the reference voltage applies
                 // under manual control.
-                UintConvert("0");
-                SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
+                SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, 0);
                 listBox1.Items.Add("Manual overclocking mode enabled");
 
 
@@ -272,8 +270,7 @@ namespace Nemesis_UIv2
             // With no applied profile, the chip is returned from manual OC mode before exit.
             if (applyprofile == false)
             {
-                UintConvert("0");
-                SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, Uintvalue);
+                SMU_Wr(SMU_c.SMC_MSG_DisableOcMode_ZEN2, 0);
             }
 
             #endregion
@@ -483,8 +480,7 @@ namespace Nemesis_UIv2
         private void APPLY_PROFILE_Click(object sender, EventArgs e)
         {
             // OC mode is enabled before the voltage and frequencies are written.
-            UintConvert("0");
-            SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, Uintvalue);
+            SMU_Wr(SMU_c.SMC_MSG_EnableOcMode_ZEN2, 0);
 
             SetVID(ReferenceVoltage_Set);
             CoreRemap();

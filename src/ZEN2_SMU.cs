@@ -29,12 +29,6 @@ namespace Nemesis_UIv2
 
         public static Ols ols;
         public static Mutex hMutexPci;
-        public static uint Uintvalue;
-
-        public static void UintConvert(string text)
-        {
-            Uintvalue = uint.Parse(text);
-        }
 
         private static uint SmnRead(uint address)
         {
