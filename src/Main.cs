@@ -390,7 +390,7 @@ namespace Nemesis_UIv2
 
         private void UPDATE_PROFILE_Click(object sender, EventArgs e)
         {
-            bool oncheck = false;
+            bool wrongInput = false;
             // The values are checked in these locals; ReferenceVoltage_Set and CCXFrequencyArray
             // take them only once they pass. Empty or non-numeric text is wrong input.
             double voltage = 0;
@@ -415,7 +415,7 @@ namespace Nemesis_UIv2
             }
             catch (FormatException)
             {
-                oncheck = true;
+                wrongInput = true;
             }
 
 
@@ -428,7 +428,7 @@ namespace Nemesis_UIv2
 
                 if (frequencies[i] <= 1000 | frequencies[i] > 4800)
                 {
-                    oncheck = true;
+                    wrongInput = true;
                 }
 
             }
@@ -436,13 +436,13 @@ namespace Nemesis_UIv2
             // The voltage must lie between 1000 and 1400 inclusive.
             if (voltage < 1000 | voltage > 1400)
             {
-                oncheck = true;
+                wrongInput = true;
             }
 
 
             #endregion
 
-            if (oncheck == false)
+            if (wrongInput == false)
             {
                 ReferenceVoltage_Set = voltage;
                 frequencies.CopyTo(CCXFrequencyArray, 0);
