@@ -447,17 +447,15 @@ namespace Nemesis_UIv2
                 ReferenceVoltage_Set = voltage;
                 frequencies.CopyTo(CCXFrequencyArray, 0);
                 #region clock
-                // The values are parsed again here and give the same results as the local values
-                // above.
-                Properties.Settings.Default.CPU_voltage = double.Parse(VID.Text);
-                Properties.Settings.Default.CCX1f = Math.Round(double.Parse(CCX1.Text) / 25) * 25;
-                Properties.Settings.Default.CCX2f = Math.Round(double.Parse(CCX2.Text) / 25) * 25;
-                Properties.Settings.Default.CCX3f = Math.Round(double.Parse(CCX3.Text) / 25) * 25;
-                Properties.Settings.Default.CCX4f = Math.Round(double.Parse(CCX4.Text) / 25) * 25;
-                Properties.Settings.Default.CCX5f = Math.Round(double.Parse(CCX5.Text) / 25) * 25;
-                Properties.Settings.Default.CCX6f = Math.Round(double.Parse(CCX6.Text) / 25) * 25;
-                Properties.Settings.Default.CCX7f = Math.Round(double.Parse(CCX7.Text) / 25) * 25;
-                Properties.Settings.Default.CCX8f = Math.Round(double.Parse(CCX8.Text) / 25) * 25;
+                Properties.Settings.Default.CPU_voltage = voltage;
+                Properties.Settings.Default.CCX1f = frequencies[0];
+                Properties.Settings.Default.CCX2f = frequencies[1];
+                Properties.Settings.Default.CCX3f = frequencies[2];
+                Properties.Settings.Default.CCX4f = frequencies[3];
+                Properties.Settings.Default.CCX5f = frequencies[4];
+                Properties.Settings.Default.CCX6f = frequencies[5];
+                Properties.Settings.Default.CCX7f = frequencies[6];
+                Properties.Settings.Default.CCX8f = frequencies[7];
                 Properties.Settings.Default.Save();
 
                 #endregion
