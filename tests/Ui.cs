@@ -29,6 +29,8 @@ namespace Nemesis_UIv2.Tests
         {
             if (resetSettings)
             {
+                // Mono's provider resets only values it has loaded, so they are read first.
+                _ = Properties.Settings.Default.CB20;
                 Properties.Settings.Default.Reset();
             }
             Simulated.SimulatedCpu.Reset();
